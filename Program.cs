@@ -1,4 +1,4 @@
-// Plays Unity's part: the menu's clicks, the level and its frames.
+// Plays Unity's part.
 using UnityEngine;
 
 var menu = new ButtonManager ();
@@ -9,6 +9,7 @@ new TapToPlay ();
 var obstacle = new Obstacles ();
 var testObject = new test ();
 var wheelObject = new wheel ();
+wheelObject.transform.position.z = 1;
 new explosion ();
 for (var frame = 0; Application.isPlaying; frame++) {
 	Input.anyKeyDown = frame == 1;
@@ -20,4 +21,4 @@ for (var frame = 0; Application.isPlaying; frame++) {
 		menu.qiutButton ();
 	}
 }
-MonoBehaviour.print ($"{obstacle.transform.eulerAngles.z} {testObject.transform.position.x:0.00} {wheelObject.transform.position.y:0.00}");
+MonoBehaviour.print ($"{obstacle.transform.eulerAngles.z} {testObject.transform.position.x:0.00} {wheelObject.transform.position.y:0.00} {wheelObject.transform.position.z}");

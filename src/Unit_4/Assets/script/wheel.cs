@@ -9,6 +9,6 @@ public class wheel : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		transform.Translate (0,Mathf.Sin (Time.time)*0.15f, transform.position.z);
+		transform.Translate (0,Mathf.Sin (Time.time)*0.15f, 0);
 	}
 }
